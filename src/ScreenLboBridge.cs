@@ -335,7 +335,7 @@ namespace acapvwass_
         }
 
         /// <summary>
-        /// Returns the same value for every context name.
+        /// Returns null for every context name, as no context value is kept.
         /// </summary>
         public object GetContextValue(string sContextName)
         {
@@ -344,9 +344,9 @@ namespace acapvwass_
                 #region Start_Custom_Code: GetContextValue
                 #endregion Start_Custom_Code: GetContextValue
 
-                // Returns a boxed true, not null, whatever name is asked for. The
-                // GetContextValue_* hooks further down return null instead.
-                return true;
+                // Returns null whatever name is asked for, as do the GetContextValue_* hooks
+                // further down.
+                return null;
             }
             catch (Exception exx)
             {
@@ -3355,7 +3355,7 @@ namespace acapvwass_
         #region GetContextValue
 
         /// <summary>
-        /// Returns null, unlike the interface GetContextValue, which returns true.
+        /// Returns null, like the interface GetContextValue.
         /// </summary>
         public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
         {

@@ -368,10 +368,10 @@ namespace acapvwass_
         /// <returns>Value from Context if present;Null if not</returns>
         public object GetContextValue(string sContextName)
         {
-            // Returns the boxed bool true for every context name.
+            // Returns null for every context name.
             try
             {
-                return true;
+                return null;
             }
             catch (Exception exx)
             {
@@ -2293,7 +2293,7 @@ namespace acapvwass_
         /// <returns>Value from Context if present;Null if not</returns>
         public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
         {
-            // Returns null for every name, while the IILBO GetContextValue returns true.
+            // Returns null for every name, like the IILBO GetContextValue.
             try
             {
                 return null;

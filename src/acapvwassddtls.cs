@@ -105,10 +105,10 @@ namespace acapvwass_{	public class acapvwassddtls : IILBO, IContext, IIlboCallOu
 		/// </summary>
 		public void SetContextValue(string sContextName, object sContextValue)		{			try			{			}			catch(Exception e)			{				FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")"  ,"ILBO0015",e.Message);				throw new Exception(e.Message,e);			}		}
 		/// <summary>
-		/// Returns a boxed true for every context name. This differs from the GetContextValue_*
-		/// hooks below, which return null.
+		/// Returns null for every context name, like the GetContextValue_*
+		/// hooks below.
 		/// </summary>
-		public object GetContextValue(string sContextName)		{			try			{				return true;			}			catch(Exception e)			{				FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")"  ,"ILBO0014",e.Message);				throw new Exception(e.Message,e);			}		}		
+		public object GetContextValue(string sContextName)		{			try			{				return null;			}			catch(Exception e)			{				FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")"  ,"ILBO0014",e.Message);				throw new Exception(e.Message,e);			}		}		
 		#endregion		
 		
         /// <summary>
@@ -1331,8 +1331,7 @@ namespace acapvwass_{	public class acapvwassddtls : IILBO, IContext, IIlboCallOu
             }
         }
         /// <summary>
-        /// Returns null for every context name, unlike the IILBO GetContextValue, which returns
-        /// true.
+        /// Returns null for every context name, like the IILBO GetContextValue.
         /// </summary>
         public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)        {
 

@@ -283,9 +283,9 @@ namespace acapvwass_
         {
             try
             {
-                // Returns a boxed true for every context name. GetContextValue_Start, _End and
-                // _ErrHdlr return null instead.
-                object sContextValue = true;
+                // Returns null for every context name, as do GetContextValue_Start, _End and
+                // _ErrHdlr.
+                object sContextValue = null;
                 return sContextValue;
             }
             catch (Exception exx)
@@ -1578,7 +1578,7 @@ namespace acapvwass_
         {
             try
             {
-                // Returns null for every name, not the boxed true that GetContextValue returns.
+                // Returns null for every name, as GetContextValue does.
                 object sContextValue = null;
                 return sContextValue;
             }

@@ -221,13 +221,13 @@ namespace acapvwass_
         }
 
         /// <summary>
-        /// Returns the boxed value true for every context name.
+        /// Returns null for every context name.
         /// </summary>
         public object GetContextValue(string sContextName)
         {
             try
             {
-                return true;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1656,8 +1656,7 @@ namespace acapvwass_
         }
 
         /// <summary>
-        /// The staged context hooks return null, unlike the older GetContextValue, which returns
-        /// true.
+        /// The staged context hooks return null, like the older GetContextValue.
         /// </summary>
         public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems) 
         { 

@@ -281,9 +281,9 @@ namespace acapvwass_
 		{
 			try
 			{
-				// This returns true for every context name, unlike the staged GetContextValue
-				// hooks, which return null.
-				return true;
+				// This returns null for every context name, like the staged GetContextValue
+				// hooks.
+				return null;
 			}
 			catch (Exception ex)
 			{

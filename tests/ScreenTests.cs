@@ -104,7 +104,7 @@ namespace acapvwass_.Tests
             Assert.Equal(1L, callOut.GetDataItemInstances_End(ref link, ref item, ref d)); Assert.Equal(1L, callOut.GetDataItemInstances_End(ref link, ref item, ref h));
             Assert.Null(ilbo.GetVariable(variable));
             Assert.Null(callOut.GetVariable(ref variable, ref d)); Assert.Null(callOut.GetVariable(ref variable, ref h));
-            Assert.Equal(true, screenContext.GetContextValue(name));
+            Assert.Null(screenContext.GetContextValue(name));
             Assert.Null(callOut.GetContextValue_Start(ref name, ref d)); Assert.Null(callOut.GetContextValue_Start(ref name, ref h));
             Assert.Null(callOut.GetContextValue_End(ref name, ref d)); Assert.Null(callOut.GetContextValue_End(ref name, ref h));
             ilbo.SetDataItem(link, item, instance, value);
