@@ -87,8 +87,7 @@ namespace acapvwass_
 				// If the exception came with nodeScreenInfo null, reading OuterXml while the
 				// report text is built throws a NullReferenceException inside the catch. That
 				// exception escapes in place of the rethrow, and nothing is reported.
-				string[] str = new string[] { "ep_ui_prf : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-				this.FillMessageObject(string.Concat(str), "ILBO0010", ex.Message);
+				this.FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -123,8 +122,7 @@ namespace acapvwass_
 			}
 			catch (Exception ex)
 			{
-				string[] str = new string[] { "ep_ui_prf : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-				this.FillMessageObject(string.Concat(str), "ILBO0009", ex.Message);
+				this.FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -140,8 +138,7 @@ namespace acapvwass_
 			}
 			catch (Exception ex)
 			{
-				string[] str = new string[] { "ep_ui_prf : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-				this.FillMessageObject(string.Concat(str), "ILBO0006", ex.Message);
+				this.FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -214,8 +211,7 @@ namespace acapvwass_
 			}
 			catch (Exception ex)
 			{
-				string[] str = new string[] { "ep_ui_prf : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-				this.FillMessageObject(string.Concat(str), "ILBO0016", ex.Message);
+				this.FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -233,8 +229,7 @@ namespace acapvwass_
 			}
 			catch (Exception ex)
 			{
-				string[] str = new string[] { "ep_ui_prf : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" };
-				this.FillMessageObject(string.Concat(str), "ILBO0017", ex.Message);
+				this.FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -798,8 +793,7 @@ namespace acapvwass_
 			}
 			catch (Exception ex)
 			{
-				string[] str = new string[] { "acapvwasstaghlp : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-				this.FillMessageObject(string.Concat(str), "ILBO0006", ex.Message);
+				this.FillMessageObject("acapvwasstaghlp : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -812,8 +806,7 @@ namespace acapvwass_
 			}
 			catch (Exception ex)
 			{
-				string[] str = new string[] { "acapvwasstaghlp : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-				this.FillMessageObject(string.Concat(str), "ILBO0006", ex.Message);
+				this.FillMessageObject("acapvwasstaghlp : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -826,8 +819,7 @@ namespace acapvwass_
 			}
 			catch (Exception ex)
 			{
-				string[] str = new string[] { "acapvwasstaghlp : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-				this.FillMessageObject(string.Concat(str), "ILBO0006", ex.Message);
+				this.FillMessageObject("acapvwasstaghlp : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -840,8 +832,7 @@ namespace acapvwass_
 			}
 			catch (Exception ex)
 			{
-				string[] str = new string[] { "acapvwasstaghlp : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-				this.FillMessageObject(string.Concat(str), "ILBO0006", ex.Message);
+				this.FillMessageObject("acapvwasstaghlp : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -854,8 +845,7 @@ namespace acapvwass_
 			}
 			catch (Exception ex)
 			{
-				string[] str = new string[] { "acapvwasstaghlp : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-				this.FillMessageObject(string.Concat(str), "ILBO0006", ex.Message);
+				this.FillMessageObject("acapvwasstaghlp : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -868,8 +858,7 @@ namespace acapvwass_
 			}
 			catch (Exception ex)
 			{
-				string[] str = new string[] { "acapvwasstaghlp : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-				this.FillMessageObject(string.Concat(str), "ILBO0006", ex.Message);
+				this.FillMessageObject("acapvwasstaghlp : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -988,8 +977,7 @@ namespace acapvwass_
 				// The PerformTask hooks differ from the rest: on failure they report and return
 				// false instead of rethrowing, so the framework sees a refused step rather than an
 				// exception. Every other hook except the async group reports and then rethrows.
-				string[] str = new string[] { "acapvwasstaghlp : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-				this.FillMessageObject(string.Concat(str), "ILBO0009", ex.Message);
+				this.FillMessageObject("acapvwasstaghlp : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -1003,8 +991,7 @@ namespace acapvwass_
 			}
 			catch (Exception ex)
 			{
-				string[] str = new string[] { "acapvwasstaghlp : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-				this.FillMessageObject(string.Concat(str), "ILBO0009", ex.Message);
+				this.FillMessageObject("acapvwasstaghlp : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -1018,8 +1005,7 @@ namespace acapvwass_
 			}
 			catch (Exception ex)
 			{
-				string[] str = new string[] { "acapvwasstaghlp : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-				this.FillMessageObject(string.Concat(str), "ILBO0009", ex.Message);
+				this.FillMessageObject("acapvwasstaghlp : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -1033,8 +1019,7 @@ namespace acapvwass_
 			}
 			catch (Exception ex)
 			{
-				string[] str = new string[] { "acapvwasstaghlp : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-				this.FillMessageObject(string.Concat(str), "ILBO0009", ex.Message);
+				this.FillMessageObject("acapvwasstaghlp : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -1048,8 +1033,7 @@ namespace acapvwass_
 			}
 			catch (Exception ex)
 			{
-				string[] str = new string[] { "acapvwasstaghlp : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-				this.FillMessageObject(string.Concat(str), "ILBO0009", ex.Message);
+				this.FillMessageObject("acapvwasstaghlp : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -1063,8 +1047,7 @@ namespace acapvwass_
 			}
 			catch (Exception ex)
 			{
-				string[] str = new string[] { "acapvwasstaghlp : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-				this.FillMessageObject(string.Concat(str), "ILBO0009", ex.Message);
+				this.FillMessageObject("acapvwasstaghlp : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -1078,8 +1061,7 @@ namespace acapvwass_
 			}
 			catch (Exception ex)
 			{
-				string[] str = new string[] { "acapvwasstaghlp : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-				this.FillMessageObject(string.Concat(str), "ILBO0009", ex.Message);
+				this.FillMessageObject("acapvwasstaghlp : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -1093,8 +1075,7 @@ namespace acapvwass_
 			}
 			catch (Exception ex)
 			{
-				string[] str = new string[] { "acapvwasstaghlp : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-				this.FillMessageObject(string.Concat(str), "ILBO0009", ex.Message);
+				this.FillMessageObject("acapvwasstaghlp : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -1108,8 +1089,7 @@ namespace acapvwass_
 			}
 			catch (Exception ex)
 			{
-				string[] str = new string[] { "acapvwasstaghlp : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-				this.FillMessageObject(string.Concat(str), "ILBO0009", ex.Message);
+				this.FillMessageObject("acapvwasstaghlp : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -1123,8 +1103,7 @@ namespace acapvwass_
 			}
 			catch (Exception ex)
 			{
-				string[] str = new string[] { "acapvwasstaghlp : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-				this.FillMessageObject(string.Concat(str), "ILBO0009", ex.Message);
+				this.FillMessageObject("acapvwasstaghlp : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -1138,8 +1117,7 @@ namespace acapvwass_
 			}
 			catch (Exception exx)
 			{
-				string[] str = new string[] { "acapvwasstaghlp : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-				this.FillMessageObject(string.Concat(str), "ILBO0009", exx.Message);
+				this.FillMessageObject("acapvwasstaghlp : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
 				return false;
 			}
 		}
@@ -1153,8 +1131,7 @@ namespace acapvwass_
 			}
 			catch (Exception exx)
 			{
-				string[] str = new string[] { "acapvwasstaghlp : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-				this.FillMessageObject(string.Concat(str), "ILBO0009", exx.Message);
+				this.FillMessageObject("acapvwasstaghlp : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
 				return false;
 			}
 		}
@@ -1169,8 +1146,7 @@ namespace acapvwass_
 			{
 				// A null nodeScreenInfo fails here in the same way, while the report is being
 				// built, before FillMessageObject runs.
-				string[] str = new string[] { "acapvwasstaghlp : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-				this.FillMessageObject(string.Concat(str), "ILBO0010", ex.Message);
+				this.FillMessageObject("acapvwasstaghlp : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1182,8 +1158,7 @@ namespace acapvwass_
 			}
 			catch (Exception ex)
 			{
-				string[] str = new string[] { "acapvwasstaghlp : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-				this.FillMessageObject(string.Concat(str), "ILBO0010", ex.Message);
+				this.FillMessageObject("acapvwasstaghlp : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1195,8 +1170,7 @@ namespace acapvwass_
 			}
 			catch (Exception ex)
 			{
-				string[] str = new string[] { "acapvwasstaghlp : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-				this.FillMessageObject(string.Concat(str), "ILBO0010", ex.Message);
+				this.FillMessageObject("acapvwasstaghlp : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1208,8 +1182,7 @@ namespace acapvwass_
 			}
 			catch (Exception ex)
 			{
-				string[] str = new string[] { "acapvwasstaghlp : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-				this.FillMessageObject(string.Concat(str), "ILBO0010", ex.Message);
+				this.FillMessageObject("acapvwasstaghlp : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1221,8 +1194,7 @@ namespace acapvwass_
 			}
 			catch (Exception ex)
 			{
-				string[] str = new string[] { "acapvwasstaghlp : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-				this.FillMessageObject(string.Concat(str), "ILBO0010", ex.Message);
+				this.FillMessageObject("acapvwasstaghlp : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1234,8 +1206,7 @@ namespace acapvwass_
 			}
 			catch (Exception ex)
 			{
-				string[] str = new string[] { "acapvwasstaghlp : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-				this.FillMessageObject(string.Concat(str), "ILBO0010", ex.Message);
+				this.FillMessageObject("acapvwasstaghlp : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1247,8 +1218,7 @@ namespace acapvwass_
 			}
 			catch (Exception exx)
 			{
-				string[] str = new string[] { "acapvwasstaghlp : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-				this.FillMessageObject(string.Concat(str), "ILBO0010", exx.Message);
+				this.FillMessageObject("acapvwasstaghlp : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -1260,8 +1230,7 @@ namespace acapvwass_
 			}
 			catch (Exception exx)
 			{
-				string[] str = new string[] { "acapvwasstaghlp : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-				this.FillMessageObject(string.Concat(str), "ILBO0010", exx.Message);
+				this.FillMessageObject("acapvwasstaghlp : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -1719,8 +1688,7 @@ namespace acapvwass_
 			{
 				// If nodeScreenInfo is null, building this report text throws before anything is
 				// reported or rethrown.
-				string[] str = new string[] { "acapvwasstaghlp : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-				this.FillMessageObject(string.Concat(str), "ILBO0016", ex.Message);
+				this.FillMessageObject("acapvwasstaghlp : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1732,8 +1700,7 @@ namespace acapvwass_
 			}
 			catch (Exception ex)
 			{
-				string[] str = new string[] { "acapvwasstaghlp : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-				this.FillMessageObject(string.Concat(str), "ILBO0016", ex.Message);
+				this.FillMessageObject("acapvwasstaghlp : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1745,8 +1712,7 @@ namespace acapvwass_
 			}
 			catch (Exception ex)
 			{
-				string[] str = new string[] { "acapvwasstaghlp : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-				this.FillMessageObject(string.Concat(str), "ILBO0016", ex.Message);
+				this.FillMessageObject("acapvwasstaghlp : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1758,8 +1724,7 @@ namespace acapvwass_
 			}
 			catch (Exception ex)
 			{
-				string[] str = new string[] { "acapvwasstaghlp : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-				this.FillMessageObject(string.Concat(str), "ILBO0016", ex.Message);
+				this.FillMessageObject("acapvwasstaghlp : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1771,8 +1736,7 @@ namespace acapvwass_
 			}
 			catch (Exception exx)
 			{
-				string[] str = new string[] { "acapvwasstaghlp : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-				this.FillMessageObject(string.Concat(str), "ILBO0016", exx.Message);
+				this.FillMessageObject("acapvwasstaghlp : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -1784,8 +1748,7 @@ namespace acapvwass_
 			}
 			catch (Exception exx)
 			{
-				string[] str = new string[] { "acapvwasstaghlp : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-				this.FillMessageObject(string.Concat(str), "ILBO0016", exx.Message);
+				this.FillMessageObject("acapvwasstaghlp : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -1803,8 +1766,7 @@ namespace acapvwass_
 			{
 				// The report reads nodeScreenInfo.OuterXml, so a null node makes the handler fail
 				// before the message is sent.
-				string[] str = new string[] { "acapvwasstaghlp : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" };
-				this.FillMessageObject(string.Concat(str), "ILBO0017", ex.Message);
+				this.FillMessageObject("acapvwasstaghlp : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1816,8 +1778,7 @@ namespace acapvwass_
 			}
 			catch (Exception ex)
 			{
-				string[] str = new string[] { "acapvwasstaghlp : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" };
-				this.FillMessageObject(string.Concat(str), "ILBO0017", ex.Message);
+				this.FillMessageObject("acapvwasstaghlp : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1829,8 +1790,7 @@ namespace acapvwass_
 			}
 			catch (Exception exx)
 			{
-				string[] str = new string[] { "acapvwasstaghlp : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" };
-				this.FillMessageObject(string.Concat(str), "ILBO0017", exx.Message);
+				this.FillMessageObject("acapvwasstaghlp : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
