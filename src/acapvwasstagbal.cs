@@ -128,10 +128,7 @@ namespace acapvwass_
             }
             catch (Exception ex)
             {
-                // The description is built as a one-element array and joined with String.Concat,
-                // which yields just that element's text.
-                string[] strMes = { "ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")" };
-                FillMessageObject(String.Concat( strMes), "ILBO0009", ex.Message);
+                FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -150,8 +147,7 @@ namespace acapvwass_
             }
             catch (Exception ex)
             {
-                string[] strMes = { "ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")" };
-                FillMessageObject(String.Concat( strMes), "ILBO0006", ex.Message);
+                FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1051,8 +1047,7 @@ namespace acapvwass_
             } 
             catch (Exception ex) 
             { 
-                string[] strMes = { "acapvwasstagbal : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")" };
-                FillMessageObject(string.Concat( strMes), "ILBO0009", ex.Message);
+                FillMessageObject("acapvwasstagbal : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 bCalloutResponse = false; 
             } 
         // A single return after the try/catch, so both the success value and the false set in the
@@ -1068,8 +1063,7 @@ namespace acapvwass_
             } 
             catch (Exception ex) 
             { 
-                string[] strMes = { "acapvwasstagbal : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")" };
-                FillMessageObject(string.Concat( strMes), "ILBO0009", ex.Message);
+                FillMessageObject("acapvwasstagbal : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 bCalloutResponse = false; 
             } 
         return bCalloutResponse; 
@@ -1089,8 +1083,7 @@ namespace acapvwass_
             } 
             catch (Exception ex) 
             { 
-                string[] strMes = { "acapvwasstagbal : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")" };
-                FillMessageObject(string.Concat( strMes), "ILBO0009", ex.Message);
+                FillMessageObject("acapvwasstagbal : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 bCalloutResponse = false; 
             } 
         return bCalloutResponse; 
@@ -1104,8 +1097,7 @@ namespace acapvwass_
             } 
             catch (Exception ex) 
             { 
-                string[] strMes = { "acapvwasstagbal : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")" };
-                FillMessageObject(string.Concat( strMes), "ILBO0009", ex.Message);
+                FillMessageObject("acapvwasstagbal : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 bCalloutResponse = false; 
             } 
         return bCalloutResponse; 
@@ -1124,8 +1116,7 @@ namespace acapvwass_
             } 
             catch (Exception ex) 
             { 
-                string[] strMes = { "acapvwasstagbal : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")" };
-                FillMessageObject(string.Concat( strMes), "ILBO0009", ex.Message);
+                FillMessageObject("acapvwasstagbal : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 bCalloutResponse = false; 
             } 
         return bCalloutResponse; 
@@ -1139,8 +1130,7 @@ namespace acapvwass_
             } 
             catch (Exception ex) 
             { 
-                string[] strMes = { "acapvwasstagbal : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")" };
-                FillMessageObject(string.Concat( strMes), "ILBO0009", ex.Message);
+                FillMessageObject("acapvwasstagbal : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 bCalloutResponse = false; 
             } 
         return bCalloutResponse; 
@@ -1159,8 +1149,7 @@ namespace acapvwass_
             } 
             catch (Exception ex) 
             { 
-                string[] strMes = { "acapvwasstagbal : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")" };
-                FillMessageObject(string.Concat( strMes), "ILBO0009", ex.Message);
+                FillMessageObject("acapvwasstagbal : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 bCalloutResponse = false; 
             } 
         return bCalloutResponse; 
@@ -1174,8 +1163,7 @@ namespace acapvwass_
             } 
             catch (Exception ex) 
             { 
-                string[] strMes = { "acapvwasstagbal : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")" };
-                FillMessageObject(string.Concat( strMes), "ILBO0009", ex.Message);
+                FillMessageObject("acapvwasstagbal : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 bCalloutResponse = false; 
             } 
         return bCalloutResponse; 
@@ -1194,8 +1182,7 @@ namespace acapvwass_
             } 
             catch (Exception ex) 
             { 
-                string[] strMes = { "acapvwasstagbal : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")" };
-                FillMessageObject(string.Concat( strMes), "ILBO0009", ex.Message);
+                FillMessageObject("acapvwasstagbal : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 bCalloutResponse = false; 
             } 
         return bCalloutResponse; 
@@ -1209,8 +1196,7 @@ namespace acapvwass_
             } 
             catch (Exception ex) 
             { 
-                string[] strMes = { "acapvwasstagbal : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")" };
-                FillMessageObject(string.Concat( strMes), "ILBO0009", ex.Message);
+                FillMessageObject("acapvwasstagbal : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 bCalloutResponse = false; 
             } 
         return bCalloutResponse; 
@@ -1229,8 +1215,7 @@ namespace acapvwass_
             } 
             catch (Exception ex1) 
             { 
-                string[] strMes = { "acapvwasstagbal : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")" };
-                FillMessageObject(string.Concat( strMes), "ILBO0009", ex1.Message);
+                FillMessageObject("acapvwasstagbal : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex1.Message);
                 bCalloutResponse = false; 
             } 
         return bCalloutResponse; 
@@ -1244,8 +1229,7 @@ namespace acapvwass_
             } 
             catch (Exception ex1) 
             { 
-                string[] strMes = { "acapvwasstagbal : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")" };
-                FillMessageObject(string.Concat( strMes), "ILBO0009", ex1.Message);
+                FillMessageObject("acapvwasstagbal : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex1.Message);
                 bCalloutResponse = false; 
             } 
         return bCalloutResponse; 
