@@ -29,8 +29,7 @@ namespace acapvwass_
         {
             try
             {
-                IControl CtrlInstance = null;
-                return CtrlInstance;
+                return null;
             }
             catch (Exception ex)
             {
@@ -48,8 +47,7 @@ namespace acapvwass_
         {
             try
             {
-                string sDataItemValue = "";
-                return sDataItemValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -101,8 +99,7 @@ namespace acapvwass_
         {
             try
             {
-                IGlobalVariable ObjGlobalVariable = null;
-                return ObjGlobalVariable;
+                return null;
             }
             catch (Exception ex)
             {
@@ -142,8 +139,7 @@ namespace acapvwass_
             {
                 // One, not zero, so a caller that loops over instances still reads the single
                 // default value.
-                long nInstancesCount = 1;
-                return nInstancesCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -287,8 +283,7 @@ namespace acapvwass_
         {
             try
             {
-                string strURL = "";
-                return strURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -312,8 +307,7 @@ namespace acapvwass_
             try 
             { 
                 // True lets construction continue.
-                bool bReturn = true; 
-                return bReturn; 
+                return true; 
             } 
             catch (Exception ex) 
             { 
@@ -326,8 +320,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                bool bReturn = true; 
-                return bReturn; 
+                return true; 
             } 
             catch (Exception ex) 
             { 
@@ -342,8 +335,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                bool bReturn = true; 
-                return bReturn; 
+                return true; 
             } 
             catch (Exception ex) 
             { 
@@ -354,8 +346,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                bool bReturn = true; 
-                return bReturn; 
+                return true; 
             } 
             catch (Exception ex) 
             { 
@@ -370,8 +361,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                bool bReturn = true; 
-                return bReturn; 
+                return true; 
             } 
             catch (Exception ex) 
             { 
@@ -382,8 +372,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                bool bReturn = true; 
-                return bReturn; 
+                return true; 
             } 
             catch (Exception ex) 
             { 
@@ -398,8 +387,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                bool bReturn = true; 
-                return bReturn; 
+                return true; 
             } 
             catch (Exception ex) 
             { 
@@ -410,8 +398,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                bool bReturn = true; 
-                return bReturn; 
+                return true; 
             } 
             catch (Exception ex) 
             { 
@@ -673,8 +660,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                IControl CtrlInstance = null; 
-                return CtrlInstance; 
+                return null; 
             } 
             catch (Exception ex) 
             { 
@@ -686,8 +672,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                IControl CtrlInstance = null; 
-                return CtrlInstance; 
+                return null; 
             } 
             catch (Exception ex) 
             { 
@@ -700,8 +685,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                IControl CtrlInstance = null; 
-                return CtrlInstance; 
+                return null; 
             } 
             catch (Exception ex) 
             { 
@@ -713,8 +697,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                IControl CtrlInstance = null; 
-                return CtrlInstance; 
+                return null; 
             } 
             catch (Exception ex) 
             { 
@@ -727,8 +710,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                IControl CtrlInstance = null; 
-                return CtrlInstance; 
+                return null; 
             } 
             catch (Exception ex) 
             { 
@@ -740,8 +722,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                IControl CtrlInstance = null; 
-                return CtrlInstance; 
+                return null; 
             } 
             catch (Exception ex) 
             { 
@@ -751,8 +732,7 @@ namespace acapvwass_
         }
 
         /// <summary>
-        /// The Dictionary form returns the literal directly, while the Hashtable form uses a local;
-        /// both give an empty string.
+        /// Both forms give an empty string.
         /// </summary>
         public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems) 
         { 
@@ -771,8 +751,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                string sDataItemValue = ""; 
-                return sDataItemValue; 
+                return ""; 
             } 
             catch (Exception ex) 
             { 
@@ -785,8 +764,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                string sDataItemValue = ""; 
-                return sDataItemValue; 
+                return ""; 
             } 
             catch (Exception ex) 
             { 
@@ -798,8 +776,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                string sDataItemValue = ""; 
-                return sDataItemValue; 
+                return ""; 
             } 
             catch (Exception ex) 
             { 
@@ -816,8 +793,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                string sDataItemValue = ""; 
-                return sDataItemValue; 
+                return ""; 
             } 
             catch (Exception ex) 
             { 
@@ -829,8 +805,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                string sDataItemValue = ""; 
-                return sDataItemValue; 
+                return ""; 
             } 
             catch (Exception ex) 
             { 
@@ -846,8 +821,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                long nInstancesCount = 1; 
-                return nInstancesCount; 
+                return 1; 
             } 
             catch (Exception ex) 
             { 
@@ -859,8 +833,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                long nInstancesCount = 1; 
-                return nInstancesCount; 
+                return 1; 
             } 
             catch (Exception ex) 
             { 
@@ -873,8 +846,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                long nInstancesCount = 1; 
-                return nInstancesCount; 
+                return 1; 
             } 
             catch (Exception ex) 
             { 
@@ -886,8 +858,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                long nInstancesCount = 1; 
-                return nInstancesCount; 
+                return 1; 
             } 
             catch (Exception ex) 
             { 
@@ -900,8 +871,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                long nInstancesCount = 1; 
-                return nInstancesCount; 
+                return 1; 
             } 
             catch (Exception ex) 
             { 
@@ -913,8 +883,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                long nInstancesCount = 1; 
-                return nInstancesCount; 
+                return 1; 
             } 
             catch (Exception ex) 
             { 
@@ -1006,8 +975,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                IGlobalVariable ObjGlobalVariable = null; 
-                return ObjGlobalVariable; 
+                return null; 
             } 
             catch (Exception ex) 
             { 
@@ -1019,8 +987,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                IGlobalVariable ObjGlobalVariable = null; 
-                return ObjGlobalVariable; 
+                return null; 
             } 
             catch (Exception ex) 
             { 
@@ -1341,8 +1308,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                bool bReturn = true; 
-                return bReturn; 
+                return true; 
             } 
             catch (Exception ex) 
             { 
@@ -1354,8 +1320,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                bool bReturn = true; 
-                return bReturn; 
+                return true; 
             } 
             catch (Exception ex) 
             { 
@@ -1368,8 +1333,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                bool bReturn = true; 
-                return bReturn; 
+                return true; 
             } 
             catch (Exception ex) 
             { 
@@ -1381,8 +1345,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                bool bReturn = true; 
-                return bReturn; 
+                return true; 
             } 
             catch (Exception ex) 
             { 
@@ -1395,8 +1358,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                bool bReturn = true; 
-                return bReturn; 
+                return true; 
             } 
             catch (Exception ex1) 
             { 
@@ -1408,8 +1370,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                bool bReturn = true; 
-                return bReturn; 
+                return true; 
             } 
             catch (Exception ex1) 
             { 
@@ -1422,8 +1383,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                bool bReturn = true; 
-                return bReturn; 
+                return true; 
             } 
             catch (Exception ex) 
             { 
@@ -1435,8 +1395,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                bool bReturn = true; 
-                return bReturn; 
+                return true; 
             } 
             catch (Exception ex) 
             { 
@@ -1452,8 +1411,7 @@ namespace acapvwass_
         {
             try
             {
-                bool bReturn = true; 
-                return bReturn; 
+                return true; 
             } 
             catch (Exception ex) 
             { 
@@ -1465,8 +1423,7 @@ namespace acapvwass_
         {
             try
             {
-                bool bReturn = true; 
-                return bReturn; 
+                return true; 
             }
             catch (Exception ex) 
             { 
@@ -1479,8 +1436,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                bool bReturn = true; 
-                return bReturn; 
+                return true; 
             } 
             catch (Exception ex) 
             { 
@@ -1492,8 +1448,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                bool bReturn = true; 
-                return bReturn; 
+                return true; 
             } 
             catch (Exception ex) 
             { 
@@ -1506,8 +1461,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                bool bReturn = true; 
-                return bReturn; 
+                return true; 
             } 
             catch (Exception ex1) 
             { 
@@ -1519,8 +1473,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                bool bReturn = true; 
-                return bReturn; 
+                return true; 
             } 
             catch (Exception ex1) 
             { 
@@ -1532,8 +1485,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                bool bReturn = true; 
-                return bReturn; 
+                return true; 
             } 
             catch (Exception ex) 
             { 
@@ -1545,8 +1497,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                bool bReturn = true; 
-                return bReturn; 
+                return true; 
             } 
             catch (Exception ex) 
             { 
@@ -1562,8 +1513,7 @@ namespace acapvwass_
         {
             try
             {
-                bool bReturn = true; 
-                return bReturn; 
+                return true; 
             } 
             catch (Exception ex) 
             { 
@@ -1575,8 +1525,7 @@ namespace acapvwass_
         {
             try
             {
-                bool bReturn = true; 
-                return bReturn; 
+                return true; 
             }
             catch (Exception ex) 
             { 
@@ -1589,8 +1538,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                bool bReturn = true; 
-                return bReturn; 
+                return true; 
             } 
             catch (Exception ex) 
             { 
@@ -1602,8 +1550,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                bool bReturn = true; 
-                return bReturn; 
+                return true; 
             } 
             catch (Exception ex) 
             { 
@@ -1616,8 +1563,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                bool bReturn = true; 
-                return bReturn; 
+                return true; 
             } 
             catch (Exception ex1) 
             { 
@@ -1629,8 +1575,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                bool bReturn = true; 
-                return bReturn; 
+                return true; 
             } 
             catch (Exception ex1) 
             { 
@@ -1646,8 +1591,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                object sContextValue = null; 
-                return sContextValue; 
+                return null; 
             } 
             catch (Exception ex) 
             { 
@@ -1659,8 +1603,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                object sContextValue = null; 
-                return sContextValue; 
+                return null; 
             } 
             catch (Exception ex) 
             { 
@@ -1673,8 +1616,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                object sContextValue = null; 
-                return sContextValue; 
+                return null; 
             } 
             catch (Exception ex) 
             { 
@@ -1686,8 +1628,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                object sContextValue = null; 
-                return sContextValue; 
+                return null; 
             } 
             catch (Exception ex) 
             { 
@@ -1700,8 +1641,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                object sContextValue = null; 
-                return sContextValue; 
+                return null; 
             } 
             catch (Exception ex1) 
             { 
@@ -1713,8 +1653,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                object sContextValue = null; 
-                return sContextValue; 
+                return null; 
             } 
             catch (Exception ex1) 
             { 
@@ -1913,8 +1852,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                string strURL = ""; 
-                return strURL; 
+                return ""; 
             } 
             catch (Exception ex) 
             { 
@@ -1927,8 +1865,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                string strURL = ""; 
-                return strURL; 
+                return ""; 
             } 
             catch (Exception ex) 
             { 
@@ -1941,8 +1878,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                string strURL = ""; 
-                return strURL; 
+                return ""; 
             } 
             catch (Exception ex1) 
             { 
@@ -1958,8 +1894,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                bool bReturn = true; 
-                return bReturn; 
+                return true; 
             } 
             catch (Exception ex) 
             { 
@@ -1972,8 +1907,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                bool bReturn = true; 
-                return bReturn; 
+                return true; 
             } 
             catch (Exception ex) 
             { 
@@ -1989,8 +1923,7 @@ namespace acapvwass_
         { 
             try 
             { 
-                bool bReturn = true; 
-                return bReturn; 
+                return true; 
             } 
             catch (Exception ex1) 
             { 
