@@ -40,8 +40,7 @@ namespace acapvwass_
         {
             try
             {
-                IControl objControl = null;
-                return objControl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -64,8 +63,7 @@ namespace acapvwass_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -106,14 +104,13 @@ namespace acapvwass_
         }
 
         /// <summary>
-        /// Returns null for every variable name. The cast on null still yields null.
+        /// Returns null for every variable name.
         /// </summary>
         public IGlobalVariable GetVariable(string sVariable)
         {
             try
             {
-                IGlobalVariable objVariable = null;
-                return (IGlobalVariable)objVariable;
+                return null;
             }
             catch (Exception exx)
             {
@@ -132,8 +129,7 @@ namespace acapvwass_
             sTargetURL = "";
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception exx)
             {
@@ -147,8 +143,7 @@ namespace acapvwass_
             try
             {
                 // Reports one instance for every link and data item, whatever the arguments.
-                long items = 1;
-                return items;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -252,10 +247,7 @@ namespace acapvwass_
         {
             try
             {
-                string sURL = "";
-               
-
-                return sURL;
+                return "";
             }
             catch (Exception exx)
             {
@@ -285,8 +277,7 @@ namespace acapvwass_
             {
                 // Returns null for every context name, as do GetContextValue_Start, _End and
                 // _ErrHdlr.
-                object sContextValue = null;
-                return sContextValue;
+                return null;
             }
             catch (Exception exx)
             {
@@ -654,8 +645,7 @@ namespace acapvwass_
         {
             try
             {
-                IControl objControl = null;
-                return objControl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -667,8 +657,7 @@ namespace acapvwass_
         {
             try
             {
-                IControl objControl = null;
-                return objControl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -680,8 +669,7 @@ namespace acapvwass_
         {
             try
             {
-                IControl objControl = null;
-                return objControl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -693,8 +681,7 @@ namespace acapvwass_
         {
             try
             {
-                IControl objControl = null;
-                return objControl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -706,8 +693,7 @@ namespace acapvwass_
         {
             try
             {
-                IControl objControl = null;
-                return objControl;
+                return null;
             }
             catch (Exception exx1)
             {
@@ -719,8 +705,7 @@ namespace acapvwass_
         {
             try
             {
-                IControl objControl = null;
-                return objControl;
+                return null;
             }
             catch (Exception exx1)
             {
@@ -736,8 +721,7 @@ namespace acapvwass_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -749,8 +733,7 @@ namespace acapvwass_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -762,8 +745,7 @@ namespace acapvwass_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -775,8 +757,7 @@ namespace acapvwass_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -788,8 +769,7 @@ namespace acapvwass_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception exx1)
             {
@@ -801,8 +781,7 @@ namespace acapvwass_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception exx1)
             {
@@ -814,8 +793,7 @@ namespace acapvwass_
         {
             try
             {
-                long items = 1;
-                return items;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -827,8 +805,7 @@ namespace acapvwass_
         {
             try
             {
-                long items = 1;
-                return items;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -840,8 +817,7 @@ namespace acapvwass_
         {
             try
             {
-                long items = 1;
-                return items;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -853,8 +829,7 @@ namespace acapvwass_
         {
             try
             {
-                long items = 1;
-                return items;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -866,8 +841,7 @@ namespace acapvwass_
         {
             try
             {
-                long items = 1;
-                return items;
+                return 1;
             }
             catch (Exception exx1)
             {
@@ -879,8 +853,7 @@ namespace acapvwass_
         {
             try
             {
-                long items = 1;
-                return items;
+                return 1;
             }
             catch (Exception exx1)
             {
@@ -971,8 +944,7 @@ namespace acapvwass_
         {
             try
             {
-                IGlobalVariable objVariable = null;
-                return (IGlobalVariable)objVariable;
+                return null;
             }
             catch (Exception exx)
             {
@@ -984,8 +956,7 @@ namespace acapvwass_
         {
             try
             {
-                IGlobalVariable objVariable = null;
-                return (IGlobalVariable)objVariable;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1003,8 +974,7 @@ namespace acapvwass_
             sTargetURL = "";
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1021,8 +991,7 @@ namespace acapvwass_
             sTargetURL = "";
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1036,8 +1005,7 @@ namespace acapvwass_
             sTargetURL = "";
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1051,8 +1019,7 @@ namespace acapvwass_
             sTargetURL = "";
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1066,8 +1033,7 @@ namespace acapvwass_
             sTargetURL = "";
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1081,8 +1047,7 @@ namespace acapvwass_
             sTargetURL = "";
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1100,8 +1065,7 @@ namespace acapvwass_
             sTargetURL = "";
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1115,8 +1079,7 @@ namespace acapvwass_
             sTargetURL = "";
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1130,8 +1093,7 @@ namespace acapvwass_
             sTargetURL = "";
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1145,8 +1107,7 @@ namespace acapvwass_
             sTargetURL = "";
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1164,8 +1125,7 @@ namespace acapvwass_
             sTargetURL = "";
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1180,8 +1140,7 @@ namespace acapvwass_
             sTargetURL = "";
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1579,8 +1538,7 @@ namespace acapvwass_
             try
             {
                 // Returns null for every name, as GetContextValue does.
-                object sContextValue = null;
-                return sContextValue;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1592,8 +1550,7 @@ namespace acapvwass_
         {
             try
             {
-                object sContextValue = null;
-                return sContextValue;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1605,8 +1562,7 @@ namespace acapvwass_
         {
             try
             {
-                object sContextValue = null;
-                return sContextValue;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1618,8 +1574,7 @@ namespace acapvwass_
         {
             try
             {
-                object sContextValue = null;
-                return sContextValue;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1631,8 +1586,7 @@ namespace acapvwass_
         {
             try
             {
-                object sContextValue = null;
-                return sContextValue;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1644,8 +1598,7 @@ namespace acapvwass_
         {
             try
             {
-                object sContextValue = null;
-                return sContextValue;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1839,9 +1792,7 @@ namespace acapvwass_
         {
             try
             {
-                string sURL = "";
-
-                return sURL;
+                return "";
             }
             catch (Exception exx)
             {
@@ -1853,9 +1804,7 @@ namespace acapvwass_
         {
             try
             {
-                string sURL = "";
-
-                return sURL;
+                return "";
             }
             catch (Exception exx)
             {
@@ -1867,9 +1816,7 @@ namespace acapvwass_
         {
             try
             {
-                string sURL = "";
-
-                return sURL;
+                return "";
             }
             catch (Exception exx)
             {
@@ -1885,8 +1832,7 @@ namespace acapvwass_
         {
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1898,8 +1844,7 @@ namespace acapvwass_
         {
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1911,8 +1856,7 @@ namespace acapvwass_
         {
             try
             {
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception exx)
             {
