@@ -1962,10 +1962,7 @@ namespace acapvwass_
 
                 #endregion Start_Custom_Code: GetVariable
 
-                // default of an interface type is null, so retVal is always null here.
-                IGlobalVariable retVal = default(IGlobalVariable);
-
-                return retVal;
+                return default(IGlobalVariable);
             }
 
 
@@ -1998,9 +1995,7 @@ namespace acapvwass_
 
                 #endregion Start_Custom_Code: GetVariable
 
-                IGlobalVariable retVal = default(IGlobalVariable);
-
-                return retVal;
+                return default(IGlobalVariable);
             }
 
 
