@@ -1674,8 +1674,7 @@ namespace acapvwass_{	public class acapvwassddtls : IILBO, IContext, IIlboCallOu
                 // no session, no entry, or the wrong type, the code throws. The empty catch below
                 // then discards that exception, and no message is recorded.
                 ISessionManager iSMgr = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                IMessage msg = null;
-                msg = iSMgr.GetMessageObject();
+                IMessage msg = iSMgr.GetMessageObject();
                 // The arguments go in this order: error number, error text, the method
                 // description, an empty string, and "5". Every handler in this class passes the
                 // same fixed "5", so all its messages are recorded alike.
