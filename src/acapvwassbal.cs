@@ -76,7 +76,7 @@ namespace acapvwass_
                 // nInstance is a long and is joined through its ToString. A null sLinkID or
                 // sDataItemName shows as nothing between the quotes, because string concatenation
                 // treats null as empty.
-                this.FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + (nInstance) + ")", "ILBO0005", exx.Message);
+                this.FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -100,7 +100,7 @@ namespace acapvwass_
             {
                 // sValue is written into the message in full, so a long value gives an equally
                 // long message.
-                this.FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + (nInstance) + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
+                this.FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1061,7 +1061,7 @@ namespace acapvwass_
             }
             catch (Exception exx)
             {
-                this.FillMessageObject("acapvwassbal : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + (nInstance) + ")", "ILBO0005", exx.Message);
+                this.FillMessageObject("acapvwassbal : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1082,7 +1082,7 @@ namespace acapvwass_
             }
             catch (Exception exx)
             {
-                this.FillMessageObject("acapvwassbal : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + (nInstance) + ")", "ILBO0005", exx.Message);
+                this.FillMessageObject("acapvwassbal : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1103,7 +1103,7 @@ namespace acapvwass_
             }
             catch (Exception exx)
             {
-                this.FillMessageObject("acapvwassbal : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + (nInstance) + ")", "ILBO0005", exx.Message);
+                this.FillMessageObject("acapvwassbal : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1124,7 +1124,7 @@ namespace acapvwass_
             }
             catch (Exception exx)
             {
-                this.FillMessageObject("acapvwassbal : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + (nInstance) + ")", "ILBO0005", exx.Message);
+                this.FillMessageObject("acapvwassbal : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1145,7 +1145,7 @@ namespace acapvwass_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("acapvwassbal : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + (nInstance) + ")", "ILBO0005", ex.Message);
+                this.FillMessageObject("acapvwassbal : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1166,7 +1166,7 @@ namespace acapvwass_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("acapvwassbal : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + (nInstance) + ")", "ILBO0005", ex.Message);
+                this.FillMessageObject("acapvwassbal : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1320,7 +1320,7 @@ namespace acapvwass_
             }
             catch (Exception exx)
             {
-                this.FillMessageObject("acapvwassbal : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + (nInstance) + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
+                this.FillMessageObject("acapvwassbal : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1341,7 +1341,7 @@ namespace acapvwass_
             }
             catch (Exception exx)
             {
-                this.FillMessageObject("acapvwassbal : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + (nInstance) + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
+                this.FillMessageObject("acapvwassbal : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1362,7 +1362,7 @@ namespace acapvwass_
             }
             catch (Exception exx)
             {
-                this.FillMessageObject("acapvwassbal : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + (nInstance) + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
+                this.FillMessageObject("acapvwassbal : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1383,7 +1383,7 @@ namespace acapvwass_
             }
             catch (Exception exx)
             {
-                this.FillMessageObject("acapvwassbal : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + (nInstance) + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
+                this.FillMessageObject("acapvwassbal : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1404,7 +1404,7 @@ namespace acapvwass_
             }
             catch (Exception exx)
             {
-                this.FillMessageObject("acapvwassbal : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + (nInstance) + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
+                this.FillMessageObject("acapvwassbal : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1425,7 +1425,7 @@ namespace acapvwass_
             }
             catch (Exception exx)
             {
-                this.FillMessageObject("acapvwassbal : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + (nInstance) + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
+                this.FillMessageObject("acapvwassbal : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -2820,10 +2820,10 @@ namespace acapvwass_
                 // when session state is off. Either case throws here, as does an entry under
                 // "SessionManager" that is not an ISessionManager. The empty catch below drops all
                 // of them, so the message is lost.
-                ISessionManager oSession = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                ISessionManager oSessionManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
                 // A missing "SessionManager" entry casts to null, so this call throws
                 // NullReferenceException. The empty catch swallows it and nothing is recorded.
-                IMessage oMessage = oSession.GetMessageObject();
+                IMessage oMessage = oSessionManager.GetMessageObject();
                 // AddMessage takes the error code first, the message text second and the method
                 // label third, which is not the order FillMessageObject receives them in. The last
                 // two arguments are the same on every call.
